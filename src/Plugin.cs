@@ -1,6 +1,5 @@
 using System.Linq;
 using BepInEx;
-using BepInEx.Configuration;
 using HarmonyLib;
 using NorseDemigods;
 using NorseDemigods.Abilities;
