@@ -2,13 +2,19 @@
 // localizations loaded, selects the language given as the first argument (default Russian) and
 // prints what a player would see.
 using System;
+using System.Collections.Generic;
+using HarmonyLib;
 using Jotunn.Managers;
+using NorseDemigods.Console;
+using NorseDemigods.StatusEffects;
 using NorseDemigodsRussian;
 using UnityEngine;
 
 string language = args.Length > 0 ? args[0] : "Russian";
 
 new GameObject("NorseDemigods").AddComponent<NorseDemigods.NorseDemigods>();
+SE_DemigodThor thor = new SE_DemigodThor();
+SE_Ability_Wolf wolf = new SE_Ability_Wolf();
 new GameObject("NorseDemigodsRussian").AddComponent<Plugin>();
 LocalizationManager.LocalizationsLoaded();
 Localization.instance.SetLanguage(language);
@@ -16,3 +22,11 @@ Localization.instance.SetLanguage(language);
 Console.WriteLine("Language: " + Localization.instance.GetSelectedLanguage());
 foreach (string token in new[] { "$ability_blast_name", "$skill_demigod_name", "$demigod_thor_name" })
     Console.WriteLine(token + ": " + Localization.instance.Localize(token));
+
+Console.WriteLine("Status effects: " + thor.m_name + ", " + wolf.m_name + ", " + new SE_DemigodFreyja().m_name + " (created now)");
+
+// The game's console lists its commands with their descriptions.
+var commands = (Dictionary<string, Terminal.ConsoleCommand>)AccessTools.Field(typeof(Terminal), "commands").GetValue(null);
+foreach (Terminal.ConsoleCommand command in commands.Values)
+    Console.WriteLine("Console " + command.Command + ": " + command.Description);
+Console.WriteLine("Help of NoEnergyCost: " + new NoEnergyCost().Help);
