@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using HarmonyLib;
 using Jotunn.Managers;
+using NorseDemigods;
 using NorseDemigods.Console;
 using NorseDemigods.StatusEffects;
 using NorseDemigodsRussian;
@@ -30,3 +31,16 @@ var commands = (Dictionary<string, Terminal.ConsoleCommand>)AccessTools.Field(ty
 foreach (Terminal.ConsoleCommand command in commands.Values)
     Console.WriteLine("Console " + command.Command + ": " + command.Description);
 Console.WriteLine("Help of NoEnergyCost: " + new NoEnergyCost().Help);
+
+// The game's HUD builds the meters and updates them from the mod's state.
+CustomUI.Energy = 7; CustomUI.MaxEnergy = 10; CustomUI.Level = 12; CustomUI.Experience = 340;
+CustomUI.Minions = 3; CustomUI.MaxMinions = 5; CustomUI.GhostActive = true;
+CustomUI.Necks = 2; CustomUI.MaxNecks = 3; CustomUI.Neck.Fishing = true;
+CustomUI.WolfHealth = 80; CustomUI.WolfSecondsLeft = 45;
+AccessTools.Method(typeof(CustomUI), "BuildMeters").Invoke(null, null);
+CustomUI.UpdateMeters();
+foreach (UnityEngine.UI.Text meter in new[] { CustomUI.EnergyMeterText, CustomUI.MinionMeterText, CustomUI.NeckMeterText, CustomUI.WolfMeterText })
+    Console.WriteLine(meter.name + ": \"" + meter.text.Replace("\n", "\\n") + "\", best fit " + (meter.resizeTextForBestFit ? meter.resizeTextMinSize + " to " + meter.resizeTextMaxSize : "off") + ", font " + meter.font.name);
+wolf.m_health = 80;
+wolf.UpdateStatusEffect(0.1f);
+Console.WriteLine("Wolf status: " + wolf.m_statusText);
