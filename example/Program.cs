@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using HarmonyLib;
 using Jotunn.Managers;
 using NorseDemigods;
+using NorseDemigods.Abilities;
 using NorseDemigods.Console;
 using NorseDemigods.StatusEffects;
 using NorseDemigodsRussian;
@@ -44,3 +45,9 @@ foreach (UnityEngine.UI.Text meter in new[] { CustomUI.EnergyMeterText, CustomUI
 wolf.m_health = 80;
 wolf.UpdateStatusEffect(0.1f);
 Console.WriteLine("Wolf status: " + wolf.m_statusText);
+
+DemigodAbility blast = new DemigodAbility("blast", "Blast", "LeftAlt", "Alpha1", "Keypad4", "Joystick2Button5");
+DemigodAttribute purity = new DemigodAttribute("purity", "Purity");
+Console.WriteLine("Ability: " + blast.DisplayName + ", keys " + blast.GetInputTooltip());
+Console.WriteLine("Attribute: " + purity.DisplayName);
+Console.WriteLine("Restricted: " + purity.GetRestrictedMessage("Thor"));

@@ -1,5 +1,4 @@
 using HarmonyLib;
-using Jotunn.Managers;
 using NorseDemigodsRussian;
 using Xunit;
 
@@ -15,8 +14,7 @@ public class LoadTests : PluginTest
         UnityEngine.Object.Destroy(plugin);
 
         Assert.All(Harmony.GetAllPatchedMethods(), method => Assert.Empty(Harmony.GetPatchInfo(method).Owners));
-        LocalizationManager.LocalizationsLoaded();
-        Localization.instance.SetLanguage("Russian");
+        Select("Russian");
         Assert.Equal("$ability_blast_name", Word("$ability_blast_name"));
         Assert.Equal("Idle", Plugin.TranslateLiteral("Idle"));
     }

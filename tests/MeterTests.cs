@@ -10,8 +10,7 @@ public class MeterTests : PluginTest
 {
     private static Text[] BuildMeters(string language)
     {
-        LocalizationManager.LocalizationsLoaded();
-        Localization.instance.SetLanguage(language);
+        Select(language);
         AccessTools.Method(typeof(CustomUI), "BuildMeters").Invoke(null, null);
         return new[] { CustomUI.EnergyMeterText, CustomUI.MinionMeterText, CustomUI.NeckMeterText, CustomUI.WolfMeterText };
     }

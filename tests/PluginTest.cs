@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using HarmonyLib;
+using Jotunn.Managers;
 using NorseDemigodsRussian;
 using UnityEngine;
 using Xunit;
@@ -33,6 +34,15 @@ public abstract class PluginTest : IDisposable
             Console.SetOut(console);
         }
         log = output.ToString();
+    }
+
+    /// <summary>
+    /// Jotunn reports its localizations loaded, then the player selects the language.
+    /// </summary>
+    protected static void Select(string language)
+    {
+        LocalizationManager.LocalizationsLoaded();
+        Localization.instance.SetLanguage(language);
     }
 
     protected static string Word(string token) => Localization.instance.Localize(token);

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using HarmonyLib;
-using Jotunn.Managers;
 using NorseDemigods.Console;
 using NorseDemigods.StatusEffects;
 using Xunit;
@@ -12,8 +11,7 @@ public class StatusAndConsoleTests : PluginTest
     {
         SE_DemigodThor thor = new SE_DemigodThor();
         SE_Ability_Wolf wolf = new SE_Ability_Wolf();
-        LocalizationManager.LocalizationsLoaded();
-        Localization.instance.SetLanguage("Russian");
+        Select("Russian");
 
         Assert.Equal("Тор", thor.m_name);
         Assert.Equal("Волк", wolf.m_name);
@@ -29,8 +27,7 @@ public class StatusAndConsoleTests : PluginTest
     public void ConsoleDescriptionAndHelpFollowTheLanguage()
     {
         var commands = (Dictionary<string, Terminal.ConsoleCommand>)AccessTools.Field(typeof(Terminal), "commands").GetValue(null);
-        LocalizationManager.LocalizationsLoaded();
-        Localization.instance.SetLanguage("Russian");
+        Select("Russian");
 
         Assert.Equal("Восстанавливает энергию и даёт эффект отдыха.", commands["restoreenergy"].Description);
         Assert.Equal("Восстанавливает энергию и даёт эффект отдыха.", new RestoreEnergy().Help);

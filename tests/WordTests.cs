@@ -29,8 +29,7 @@ public class WordTests : PluginTest
     [Fact]
     public void RussianInLowerCaseCounts()
     {
-        LocalizationManager.LocalizationsLoaded();
-        Localization.instance.SetLanguage("russian");
+        Select("russian");
 
         Assert.Equal("Взрыв", Word("$ability_blast_name"));
     }
@@ -38,8 +37,7 @@ public class WordTests : PluginTest
     [Fact]
     public void EnglishAppliesNothing()
     {
-        LocalizationManager.LocalizationsLoaded();
-        Localization.instance.SetLanguage("English");
+        Select("English");
 
         Assert.Equal("$ability_blast_name", Word("$ability_blast_name"));
         Assert.Equal("Idle", Plugin.TranslateLiteral("Idle"));
