@@ -59,12 +59,7 @@ namespace UnityEngine
         }
     }
 
-    public class Component : Object
-    {
-        public GameObject gameObject { get; internal set; }
-    }
-
-    public class MonoBehaviour : Component
+    public class MonoBehaviour : Object
     {
     }
 
@@ -82,11 +77,10 @@ namespace UnityEngine
         /// <summary>
         /// Creates the component on this object and sends it Awake.
         /// </summary>
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : MonoBehaviour, new()
         {
             T component = new T();
             component.name = name;
-            component.gameObject = this;
             component.SendMessage("Awake");
             return component;
         }
