@@ -13,7 +13,7 @@ namespace UnityEngine
     /// </summary>
     public class Object
     {
-        private static readonly List<Object> Live = new List<Object>();
+        internal static readonly List<Object> Live = new List<Object>();
         private bool destroyed;
 
         public string name { get; set; }
@@ -38,11 +38,6 @@ namespace UnityEngine
             if (obj is MonoBehaviour) obj.SendMessage("OnDestroy");
             obj.destroyed = true;
             Live.Remove(obj);
-        }
-
-        internal static T[] FindAll<T>() where T : Object
-        {
-            return Live.OfType<T>().ToArray();
         }
 
         internal void SendMessage(string method)
@@ -93,7 +88,7 @@ namespace UnityEngine
         /// </summary>
         public static T[] FindObjectsOfTypeAll<T>() where T : Object
         {
-            return Object.FindAll<T>();
+            return Object.Live.OfType<T>().ToArray();
         }
     }
 

@@ -11,14 +11,10 @@ namespace BepInEx
     {
         public BepInPlugin(string guid, string name, string version)
         {
-            GUID = guid;
             Name = name;
-            Version = version;
         }
 
-        public string GUID { get; }
         public string Name { get; }
-        public string Version { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -26,12 +22,7 @@ namespace BepInEx
     {
         public BepInDependency(string guid, string minimumVersion)
         {
-            DependencyGUID = guid;
-            MinimumVersion = minimumVersion;
         }
-
-        public string DependencyGUID { get; }
-        public string MinimumVersion { get; }
     }
 
     public abstract class BaseUnityPlugin : MonoBehaviour
