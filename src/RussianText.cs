@@ -627,8 +627,8 @@ namespace NorseDemigodsRussian
             ["Restores your energy and applies the rested buff."] = "Восстанавливает энергию и даёт эффект отдыха.",
             ["Revokes your demigod powers and all saved data within and become a Saiyan (demigod used for testing purposes)."] = "Удаляет силы и сохранённый прогресс текущего полубога и превращает вас в сайяна — тестовый класс разработчика.",
             ["Revokes your demigod powers and all saved data within."] = "Удаляет силы полубога и весь связанный с ними сохранённый прогресс.",
-            ["Wolf ({0}hp)"] = "Волк ({0}% здоровья)",
-            ["Wolf {0}hp\n({1})"] = "Волк: {0}% здоровья\n({1})"
+            ["Wolf ({0}hp)"] = "Волк ({0} ед. здоровья)",
+            ["Wolf {0}hp\n({1})"] = "Волк: {0} ед. здоровья\n({1})"
         };
 
         /// <summary>

@@ -30,8 +30,8 @@ public class MeterTests : PluginTest
         Assert.Equal("Энергия 7/10\n(Ур. 12 | Опыт 340)", meters[0].text);
         Assert.Equal("Слуги 3/5\n(Призрак призван)", meters[1].text);
         Assert.Equal("Никсы 2/3\n(Отступление)", meters[2].text);
-        Assert.Equal("Волк: 80% здоровья\n(45)", meters[3].text);
-        Assert.Equal("Волк (100% здоровья)", wolf.m_statusText);
+        Assert.Equal("Волк: 80 ед. здоровья\n(45)", meters[3].text);
+        Assert.Equal("Волк (100 ед. здоровья)", wolf.m_statusText);
         Assert.All(meters, meter =>
         {
             Assert.True(meter.resizeTextForBestFit);
