@@ -181,7 +181,7 @@ namespace NorseDemigodsRussian
                 // effects created after a language change also get the current name.
                 return typeof(NorseDemigods.NorseDemigods).Assembly.GetTypes()
                     .Where(t => t.Namespace == "NorseDemigods.StatusEffects" && t.IsSubclassOf(typeof(SE_Demigod)))
-                    .Select(t => (MethodBase)AccessTools.Constructor(t, Type.EmptyTypes))
+                    .Select(t => AccessTools.Constructor(t, Type.EmptyTypes))
                     .Where(m => m != null);
             }
 
